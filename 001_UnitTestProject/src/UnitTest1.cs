@@ -25,5 +25,13 @@ namespace UnitTestProject
             int expected = 30;
             Assert.AreEqual(expected, actual);
         }
+        [TestMethod]
+        public void TestNoTax()
+        {
+            // 600000 gives 12%, under 13%, so no tax is taken.
+            User_contribution temp = new User_contribution(600000);
+            Assert.AreEqual(0, temp.tax);
+            Assert.AreEqual(72000, temp.Get_persentMoney());
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace Задание_1
         {
             // Rounding is applied per month, before any fee.
             double price = Math.Round(summa * procent, 2); // Округление суммы до 2 знаков после запятой
-            if (procent - 8 < 5) dohod += price; // Отсутствие комиссии
+            if (procent * 100 - 8 < 5) dohod += price; // Отсутствие комиссии
             else dohod += (price - 0.3 * price); // Присутствие 30% комиссии с итоговой суммы
         }
     }
